@@ -1,3 +1,13 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("tietokannatModel", "Liittyy_AineID", "Aine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(entity.Aine), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(entity.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("tietokannatModel", "Liittyy_Lyhenne", "Yksikko", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(entity.Yksikko), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(entity.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("tietokannatModel", "Liittyy_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(entity.Resepti), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(entity.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("tietokannatModel", "Ohje_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(entity.Resepti), "Ohje", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(entity.Ohje), true)]
+
+#endregion
+
 namespace entity
 {
     #region Contexts
@@ -719,6 +729,269 @@ namespace entity
                 }
             }
         }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="tietokannatModel", Name="Resepti")]
+    public partial class Resepti : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public global::System.String Nimi
+        {
+            get
+            {
+                return _Nimi;
+            }
+            set
+            {
+                this.OnNimiChanging(value);
+                this.ReportPropertyChanging("Nimi");
+                _Nimi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("Nimi");
+                this.OnNimiChanged();
+            }
+        }
+        private global::System.String _Nimi;
+        partial void OnNimiChanging(global::System.String value);
+        partial void OnNimiChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.String Kuvaus
+        {
+            get
+            {
+                return _Kuvaus;
+            }
+            set
+            {
+                this.OnKuvausChanging(value);
+                this.ReportPropertyChanging("Kuvaus");
+                _Kuvaus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Kuvaus");
+                this.OnKuvausChanged();
+            }
+        }
+        private global::System.String _Kuvaus;
+        partial void OnKuvausChanging(global::System.String value);
+        partial void OnKuvausChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public global::System.Int32 Henkilomaara
+        {
+            get
+            {
+                return _Henkilomaara;
+            }
+            set
+            {
+                this.OnHenkilomaaraChanging(value);
+                this.ReportPropertyChanging("Henkilomaara");
+                _Henkilomaara = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Henkilomaara");
+                this.OnHenkilomaaraChanged();
+            }
+        }
+        private global::System.Int32 _Henkilomaara;
+        partial void OnHenkilomaaraChanging(global::System.Int32 value);
+        partial void OnHenkilomaaraChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Int32 ReseptiID
+        {
+            get
+            {
+                return _ReseptiID;
+            }
+            set
+            {
+                if (_ReseptiID != value)
+                {
+                    this.OnReseptiIDChanging(value);
+                    this.ReportPropertyChanging("ReseptiID");
+                    _ReseptiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ReseptiID");
+                    this.OnReseptiIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _ReseptiID;
+        partial void OnReseptiIDChanging(global::System.Int32 value);
+        partial void OnReseptiIDChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public global::System.Int32 RuokalajiID
+        {
+            get
+            {
+                return _RuokalajiID;
+            }
+            set
+            {
+                this.OnRuokalajiIDChanging(value);
+                this.ReportPropertyChanging("RuokalajiID");
+                _RuokalajiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("RuokalajiID");
+                this.OnRuokalajiIDChanged();
+            }
+        }
+        private global::System.Int32 _RuokalajiID;
+        partial void OnRuokalajiIDChanging(global::System.Int32 value);
+        partial void OnRuokalajiIDChanged();
+
+        #endregion
+        #region Navigation Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("tietokannatModel", "Liittyy_ReseptiID", "Liittyy")]
+        public global::System.Data.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Liittyy>("tietokannatModel.Liittyy_ReseptiID", "Liittyy");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Liittyy>("tietokannatModel.Liittyy_ReseptiID", "Liittyy", value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("tietokannatModel", "Ohje_ReseptiID", "Ohje")]
+        public global::System.Data.Objects.DataClasses.EntityCollection<Ohje> Ohje
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Ohje>("tietokannatModel.Ohje_ReseptiID", "Ohje");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Ohje>("tietokannatModel.Ohje_ReseptiID", "Ohje", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="tietokannatModel", Name="Ruokalaji")]
+    public partial class Ruokalaji : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.Int32 RuokalajiID
+        {
+            get
+            {
+                return _RuokalajiID;
+            }
+            set
+            {
+                if (_RuokalajiID != value)
+                {
+                    this.OnRuokalajiIDChanging(value);
+                    this.ReportPropertyChanging("RuokalajiID");
+                    _RuokalajiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("RuokalajiID");
+                    this.OnRuokalajiIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _RuokalajiID;
+        partial void OnRuokalajiIDChanging(global::System.Int32 value);
+        partial void OnRuokalajiIDChanged();
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="tietokannatModel", Name="Yksikko")]
+    public partial class Yksikko : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Lyhenne
+        {
+            get
+            {
+                return _Lyhenne;
+            }
+            set
+            {
+                if (_Lyhenne != value)
+                {
+                    this.OnLyhenneChanging(value);
+                    this.ReportPropertyChanging("Lyhenne");
+                    _Lyhenne = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Lyhenne");
+                    this.OnLyhenneChanged();
+                }
+            }
+        }
+        private global::System.String _Lyhenne;
+        partial void OnLyhenneChanging(global::System.String value);
+        partial void OnLyhenneChanged();
 
         #endregion
     }
