@@ -147,9 +147,9 @@ namespace entity
                         o.Ohjeteksti = "Päivitetty teksti!";
                     }
                 }
-                var liittyyQuery = from Liittyy in this.tietokannat2Entities.Liittyy
-                                   where Liittyy.Resepti_ReseptiID == muutettava.ReseptiID
-                                   select Liittyy;
+                var liittyyQuery = from liittyy in this.tietokannat2Entities.Liittyy
+                                   where liittyy.Resepti_ReseptiID == muutettava.ReseptiID
+                                   select liittyy;
                 // muuttaa ainesten maaran koodilla
                 List<Liittyy> muutettavaListaan = liittyyQuery.ToList();
                 for (int i = 0; i < muutettavaListaan.Count; i++)
