@@ -151,10 +151,10 @@ namespace entity
                                    where liittyy.Resepti_ReseptiID == muutettava.ReseptiID
                                    select liittyy;
                 // muuttaa ainesten maaran koodilla
-                List<Liittyy> muutettavaListaan = liittyyQuery.ToList();
-                for (int i = 0; i < muutettavaListaan.Count; i++)
+                List<Liittyy> muutettavaLiittyyList = liittyyQuery.ToList();
+                for (int i = 0; i < muutettavaLiittyyList.Count; i++)
                 {
-                    muutettavaListaan[i].Maara = 10;
+                    muutettavaLiittyyList[i].Maara = 10;
                 }
                 this.tietokannat2Entities.SaveChanges();
                 maaraTransaktio.Complete();
